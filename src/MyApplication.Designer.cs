@@ -16,10 +16,7 @@ namespace USB_投屏.My {
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         [DebuggerHidden()]
         internal static void Main(string[] Args) {
-            try {
-                Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            } finally {
-            }
+            Application.SetCompatibleTextRenderingDefault(Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
             MyProject.Application.Run(Args);
         }
         
